@@ -1,0 +1,13 @@
+using CrystalPlatform.Common;
+
+namespace CrystalPlatform.Panel
+{
+    /// <summary>
+    /// A view with scrolling behaviour and a content area.
+    /// </summary>
+    public interface Panel : View
+    {
+        ScrollComponent Scroll { get; }
+        ContentComponent Content { get; }
+    }
+}

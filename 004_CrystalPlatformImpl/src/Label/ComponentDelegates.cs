@@ -1,0 +1,10 @@
+using CrystalPlatform.Label;
+using Android.Graphics;
+
+
+namespace CrystalPlatformImpl.Label {
+	/// <summary>
+	/// Factory signature that builds the text component for a given Label.
+	/// </summary>
+	public delegate TextComponent CreateTextComponent (CrystalPlatform.Label.Label label);
+}

@@ -1,0 +1,8 @@
+using CrystalPlatformImpl.Common;
+
+namespace CrystalPlatformImpl.Root {
+	/// <summary>
+	/// Returns the root variant, which adds OnMeasuringStarted to the layout contract.
+	/// </summary>
+	public delegate RootLayoutComponentInternal CreateRootLayoutComponent(ViewInternal view);
+}

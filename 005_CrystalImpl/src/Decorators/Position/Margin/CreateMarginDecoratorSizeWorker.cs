@@ -1,0 +1,9 @@
+using Crystal.Decorators.Position.Margin;
+
+namespace CrystalImpl.Decorators.Position.Margin
+{
+    /// <summary>
+    /// Builds the size worker for one margin decorator.
+    /// </summary>
+    public delegate MarginDecoratorSizeWorker CreateMarginDecoratorSizeWorker(MarginDecoratorInternal decorator);
+}

@@ -1,0 +1,11 @@
+using System;
+using Syvora.General;
+using Android.Net;
+
+namespace Syvora.General
+{
+	/// <summary>
+	/// Factory wrapping an Android URI as a framework address.
+	/// </summary>
+	public delegate SyvoraUri CreateSyvoraUri(Android.Net.Uri uri);
+}

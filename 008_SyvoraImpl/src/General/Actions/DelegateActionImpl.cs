@@ -1,0 +1,24 @@
+using System;
+using Syvora.General.Actions;
+
+namespace SyvoraImpl.General.Actions
+{
+	public class DelegateActionImpl : DelegateAction, Syvora.General.Actions.Action
+	{
+		private readonly System.Action action;
+
+		/// <summary>
+		/// Null isn't rejected here; Execute would throw instead.
+		/// </summary>
+		public DelegateActionImpl(System.Action action)
+		{
+			this.action = action;
+		}
+
+		public void Execute()
+		{
+			// Runs synchronously on the caller's thread; exceptions propagate to caller.
+			action.Invoke();
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using Android.Graphics;
+using Android.Net;
+using FastIOC;
+using Syvora.General;
+using Syvora.General.Actions;
+
+namespace SyvoraImpl.General
+{
+	public class IOC
+	{
+		#region Public Methods and Operators
+
+		public static void All(Container container)
+		{
+			RegisterCollection<object>(container);
+			container.Register<CreateDelegateAction>(context => action => new Actions.DelegateActionImpl(action));
+			container.Register<CreateSyvoraUri>(context => uri => new SyvoraUriImpl(uri));
+			container.Register<CreateSyvoraImage>(context => image => new SyvoraImageImpl(image));
+		}
+
+		/// <summary>
+		/// Transient registration: every resolve returns a new empty collection, which the sound
+		/// manager relies on.
+		/// </summary>
+		public static void RegisterCollection<T>(Container container)
+		{
+			container.Register<Collection<T>>(context => new CollectionImpl<T>());
+		}
+
+		#endregion
+	}
+}
