@@ -1,0 +1,9 @@
+namespace Syvora.FileProviders
+{
+	/// <summary>
+	/// Reads the files packaged with the app.
+	/// </summary>
+	public interface BundleFileProvider : FileProvider
+	{
+	}
+}
