@@ -3,12 +3,10 @@ using Syvora.General;
 namespace CrystalPlatform.Common
 {
     /// <summary>
-    /// Links a view to its parent; PlatformParentSize is the size the platform reports for that
-    /// parent.
+    /// Links a view to its parent.
     /// </summary>
     public interface HierarchyComponent
     {
         View Parent { get; set; }
-        Size PlatformParentSize { get; }
     }
 }

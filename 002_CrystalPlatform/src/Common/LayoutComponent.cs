@@ -1,14 +1,16 @@
+using System;
 using Syvora.General;
 
 namespace CrystalPlatform.Common
 {
     /// <summary>
-    /// Layout part of a view, which delegates layout work to a controller set on it.
+    /// Layout part of a view: it asks the toolkit for a layout when the platform measures it, and
+    /// takes the origin and size the toolkit works out.
     /// </summary>
     public interface LayoutComponent
     {
-        void SetLayoutController( LayoutController layoutController );
-        void SetNeedsLayout();
+        event Action OnMeasureRequested;
+        void RequestLayoutFromPlatformView();
         
         void SetOriginAndSize( Point origin, Size size );
     }

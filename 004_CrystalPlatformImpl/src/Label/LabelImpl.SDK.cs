@@ -1,5 +1,6 @@
 using Android.Content.Res;
 using CrystalPlatform;
+using CrystalPlatform.Common;
 using CrystalPlatform.Label;
 using CrystalPlatformImpl.Common;
 using Syvora.General;

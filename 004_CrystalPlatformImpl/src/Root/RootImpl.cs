@@ -6,6 +6,22 @@ namespace CrystalPlatformImpl.Root {
 	public class RootImpl: DecoratorImpl, RootInternal 
 	{
 		/// <summary>
+		/// The root layout factory is handed on to the base, so Layout is the root layout component;
+		/// its measuring reports the window's size to Platform.
+		/// </summary>
+		public RootImpl(
+			CreateHierarchyComponent createHierarchyComponent,
+			CreateRootLayoutComponent createRootLayoutComponent,
+			CreateBackgroundComponent createBackgroundComponent,
+			PlatformComponentInternal platformComponent,
+			Syvora.General.PlatformServicesProvider platformServicesProvider)
+			: base(createHierarchyComponent, view => createRootLayoutComponent(view), createBackgroundComponent, platformServicesProvider)
+		{
+			Platform = platformComponent;
+			((RootLayoutComponentInternal)Layout).OnMeasuringStarted += OnSizeChanged;
+		}
+
+		/// <summary>
 		/// Passes a new root size on to Platform, whose setter notifies listeners only if the size
 		/// differs.
 		/// </summary>

@@ -1,0 +1,9 @@
+namespace CrystalPlatform.Decorators
+{
+    /// <summary>
+    /// A platform view that holds the view it decorates.
+    /// </summary>
+    public interface Decorator : View
+    {
+    }
+}

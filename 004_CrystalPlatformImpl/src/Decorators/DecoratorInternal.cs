@@ -1,0 +1,6 @@
+namespace CrystalPlatformImpl.Decorators {
+	public interface DecoratorInternal: CrystalPlatform.Decorators.Decorator, ViewInternal
+	{
+	}
+
+}

@@ -1,0 +1,6 @@
+namespace CrystalPlatformImpl.ImageBox {
+	public interface ImageBoxInternal: CrystalPlatform.ImageBox.ImageBox, ViewInternal
+	{
+	}
+
+}

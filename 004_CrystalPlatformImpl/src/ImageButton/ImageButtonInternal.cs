@@ -1,0 +1,6 @@
+namespace CrystalPlatformImpl.ImageButton {
+	public interface ImageButtonInternal: CrystalPlatform.ImageButton.ImageButton, ViewInternal
+	{
+	}
+
+}

@@ -1,0 +1,6 @@
+namespace CrystalPlatformImpl.Label {
+	public interface LabelInternal: CrystalPlatform.Label.Label, ViewInternal
+	{
+	}
+
+}

@@ -1,0 +1,6 @@
+namespace CrystalPlatformImpl.Panel {
+	public interface PanelInternal: CrystalPlatform.Panel.Panel, ViewInternal
+	{
+	}
+
+}

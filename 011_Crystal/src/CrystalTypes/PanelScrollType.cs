@@ -1,0 +1,13 @@
+namespace CrystalTypes
+{
+	/// <summary>
+	/// Which way a panel scrolls its content.
+	/// </summary>
+	public enum PanelScrollType
+	{
+		None,
+		Both,
+		Horizontal,
+		Vertical
+	}
+}

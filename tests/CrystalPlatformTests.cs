@@ -1,0 +1,146 @@
+using System;
+using Android.App;
+using Android.Graphics;
+using Android.Views;
+using CrystalPlatformImpl;
+using FastIOC;
+using FastIOCImpl;
+using Syvora.FileProviders;
+using Syvora.General;
+using Syvora.General.Actions;
+using Xunit;
+using Size = Syvora.General.Size;
+using Point = Syvora.General.Point;
+
+public class CrystalPlatformTests
+{
+	class ActivityServices : PlatformServicesProvider
+	{
+		public Activity Activity { get; set; }
+		public Android.App.Service Service { get { return null; } }
+		public Application AndroidApplication { get { return Activity.Application; } }
+	}
+
+	readonly Container container = ContainerBuilderImpl.Create()
+		.Register(c => c.Register<PlatformServicesProvider>(context => new ActivityServices { Activity = new Activity() }).AsSingleton())
+		.Register(SyvoraImpl.General.IOC.All)
+		.Register(SyvoraImpl.Audio.IOC.All)
+		.Register(SyvoraImpl.FileProviders.IOC.All)
+		.Register(IOC.All)
+		.Build();
+
+	static void Place(CrystalPlatform.View view, float x, float y, float width, float height)
+	{
+		view.Layout.SetOriginAndSize(new Point { X = x, Y = y }, Size.FromWH(width, height));
+		((ViewInternal)view).Layout.PlatformLayout();
+	}
+
+	static bool Tap(View view, float x, float y)
+	{
+		bool down = view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, x, y, 0));
+		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, x, y, 0));
+		return down;
+	}
+
+	CrystalPlatform.ImageButton.ImageButton Button(string image, System.Action onClick)
+	{
+		var button = container.Resolve<CrystalPlatform.ImageButton.ImageButton>();
+		button.Images.NormalStateImage = container.Resolve<BundleFileProvider>().GetImage(image);
+		button.ClickAction.Action = container.Resolve<CreateDelegateAction>()(onClick);
+		return button;
+	}
+
+	[Fact]
+	public void ATapRunsTheButtonsActionUnlessItFallsOnATransparentPixel()
+	{
+		int below = 0, above = 0;
+		var panel = container.Resolve<CrystalPlatform.Decorators.Decorator>();
+		var under = Button("wide.png", () => below++);
+		var over = Button("pixels.png", () => above++);
+		under.Hierarchy.Parent = panel;
+		over.Hierarchy.Parent = panel;
+		Place(panel, 0, 0, 40, 20);
+		Place(under, 0, 0, 40, 20);
+		Place(over, 0, 0, 40, 20);
+
+		Assert.True(Tap((View)panel, 30, 10));
+		Assert.Equal((0, 1), (below, above));
+
+		Assert.False(Tap((View)over, 5, 10));
+		Assert.True(Tap((View)panel, 5, 10));
+		Assert.Equal((1, 1), (below, above));
+	}
+
+	[Fact]
+	public void APanelKeepsItsChildrenAcrossScrollTypesAndLaysOutItsContentAtContentSize()
+	{
+		var panel = container.Resolve<CrystalPlatform.Panel.Panel>();
+		var label = container.Resolve<CrystalPlatform.Label.Label>();
+		label.Hierarchy.Parent = panel;
+		panel.Content.Size = Size.FromWH(100, 300);
+
+		foreach (var scrollType in new[] { CrystalTypes.PanelScrollType.None, CrystalTypes.PanelScrollType.Vertical, CrystalTypes.PanelScrollType.Both, CrystalTypes.PanelScrollType.Horizontal, CrystalTypes.PanelScrollType.None })
+		{
+			panel.Scroll.ScrollType = scrollType;
+			Assert.Same(panel, label.Hierarchy.Parent);
+		}
+
+		panel.Scroll.ScrollType = CrystalTypes.PanelScrollType.Vertical;
+		((View)panel).Measure(0, 0);
+		Place(panel, 0, 0, 50, 60);
+		var content = (View)((View)label).Parent;
+		Assert.Equal((50, 60), (((View)panel).Width, ((View)panel).Height));
+		Assert.Equal((100, 300), (content.Width, content.Height));
+	}
+
+	[Fact]
+	public void BackgroundColourAndParentReachTheAndroidViews()
+	{
+		var decorator = container.Resolve<CrystalPlatform.Decorators.Decorator>();
+		var label = container.Resolve<CrystalPlatform.Label.Label>();
+		var green = SyvoraColor.FromPlatformColor(new Color(0x7f00ff00));
+
+		label.Background.Color = green;
+		Assert.Equal(0x7f00ff00, label.Background.Color.Value.ToArgb());
+		Assert.Equal(0x7f00ff00, ((View)label).BackgroundColor);
+
+		label.Hierarchy.Parent = decorator;
+		Assert.Same(label, ((ViewGroup)decorator).GetChildAt(0));
+		Assert.Same(decorator, label.Hierarchy.Parent);
+		label.Hierarchy.Parent = null;
+		Assert.Equal(0, ((ViewGroup)decorator).ChildCount);
+		Assert.Null(((View)label).Parent);
+	}
+
+	[Fact]
+	public void MeasuringTheRootReportsItsSizeOnlyWhenItChanges()
+	{
+		var root = container.Resolve<CrystalPlatform.Root.Root>();
+		int changes = 0;
+		root.Platform.SizeChanged += () => changes++;
+
+		Func<int, int> exactly = size => View.MeasureSpec.MakeMeasureSpec(size, MeasureSpecMode.Exactly);
+		((View)root).Measure(exactly(320), exactly(480));
+		((View)root).Measure(exactly(320), exactly(480));
+		Assert.Equal(1, changes);
+		Assert.Equal(Size.FromWH(320, 480), root.Platform.Size);
+
+		((View)root).Measure(exactly(480), exactly(320));
+		Assert.Equal(2, changes);
+	}
+
+	[Fact]
+	public void ALabelWrapsLongTextAndKeepsItsFontInPoints()
+	{
+		var text = container.Resolve<CrystalPlatform.Label.Label>().Text;
+		text.Text = "A rather long line of text that cannot fit";
+		text.Font = SyvoraFont.FromNSBIU(null, 12, true, false, false);
+
+		var oneLine = text.GetPreferredSize(Size.FromWH(10000, 1000));
+		var wrapped = text.GetPreferredSize(Size.FromWH(80, 1000));
+		Assert.True(wrapped.Width <= 80);
+		Assert.True(wrapped.Height >= 2 * oneLine.Height);
+		Assert.Equal(12, text.Font.Size);
+		Assert.True(text.Font.IsBold);
+	}
+}
