@@ -23,7 +23,7 @@ namespace CrystalImpl.Decorators.Position {
             this.internalSizeComponent.SetScreenOriginAndSizeToPlatformView();
         }
 
-        public SizeDefinition SizeDefinition {
+        public Crystal.Infrastructure.SizeDefinition SizeDefinition {
             get {
                 return this.internalSizeComponent.SizeDefinition;
             }

@@ -1,0 +1,11 @@
+using CrystalImpl.Infrastructure.Layout;
+
+namespace CrystalImpl.Decorators.Position.Margin
+{
+    /// <summary>
+    /// Size worker of a margin decorator.
+    /// </summary>
+    public interface MarginDecoratorSizeWorker : SizeWorker
+    {
+    }
+}

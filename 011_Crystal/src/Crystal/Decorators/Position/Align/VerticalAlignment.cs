@@ -1,0 +1,12 @@
+namespace Crystal.Decorators.Position.Align
+{
+	/// <summary>
+	/// Where a view sits down.
+	/// </summary>
+	public enum VerticalAlignment
+	{
+		Top,
+		Middle,
+		Bottom
+	}
+}

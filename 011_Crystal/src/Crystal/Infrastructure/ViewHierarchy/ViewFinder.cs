@@ -1,0 +1,12 @@
+using Crystal.Infrastructure;
+
+namespace Crystal.Infrastructure.ViewHierarchy
+{
+	/// <summary>
+	/// Finds the root above a view.
+	/// </summary>
+	public interface ViewFinder
+	{
+		Root GetRootView(View view);
+	}
+}
