@@ -415,7 +415,7 @@ namespace Com.Dorvelin.Android
 				if (id_getApplicationContext == IntPtr.Zero)
 					id_getApplicationContext = JNIEnv.GetStaticMethodID (class_ref, "getApplicationContext", "()Landroid/content/Context;");
 				try {
-					return global::Java.Lang.Object.GetObject<Android.Content.Context> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getApplicationContext), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getApplicationContext), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

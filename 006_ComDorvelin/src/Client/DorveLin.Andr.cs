@@ -411,14 +411,14 @@ namespace Com.Dorvelin.Client
 		static void n_SetTestingMode_Lcom_dorvelin_DorveLinTestingMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Dorvelin.Client.DorveLinClient __this = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Client.DorveLinClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::DorveLin.DorveLinTestingMode p0 = global::Java.Lang.Object.GetObject<global::DorveLin.DorveLinTestingMode> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Dorvelin.DorveLinTestingMode p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.DorveLinTestingMode> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.TestingMode = p0;
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_getTestingMode;
 		static IntPtr id_setTestingMode_Lcom_dorvelin_DorveLinTestingMode_;
-		public virtual global::DorveLin.DorveLinTestingMode TestingMode {
+		public virtual global::Com.Dorvelin.DorveLinTestingMode TestingMode {
 			[Register ("getTestingMode", "()Lcom/dorvelin/DorveLinTestingMode;", "GetGetTestingModeHandler")]
 			get {
 				if (id_getTestingMode == IntPtr.Zero)
@@ -426,9 +426,9 @@ namespace Com.Dorvelin.Client
 				// Exact type only: a managed override of TestingMode would otherwise be re-entered
 				// from Java through n_GetTestingMode.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::DorveLin.DorveLinTestingMode> (JNIEnv.CallObjectMethod (Handle, id_getTestingMode), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.DorveLinTestingMode> (JNIEnv.CallObjectMethod (Handle, id_getTestingMode), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::DorveLin.DorveLinTestingMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTestingMode", "()Lcom/dorvelin/DorveLinTestingMode;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.DorveLinTestingMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTestingMode", "()Lcom/dorvelin/DorveLinTestingMode;")), JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setTestingMode", "(Lcom/dorvelin/DorveLinTestingMode;)V", "GetSetTestingMode_Lcom_dorvelin_DorveLinTestingMode_Handler")]
 			set {

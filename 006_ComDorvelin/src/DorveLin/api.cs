@@ -6,7 +6,7 @@ using Java.Interop;
 namespace DorveLin {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvelin']/class[@name='DorveLinAdsListener']"
 	[global::Android.Runtime.Register ("com/dorvelin/DorveLinAdsListener", DoNotGenerateAcw=true)]
-	public class DorveLinAdsListener : global::Java.Lang.Object {
+	public partial class DorveLinAdsListener : global::Java.Lang.Object {
 		/// <summary>
 		/// This holds the class reference once FindClass has resolved it. "new" hides the base
 		/// class members of the same name, so lookups here use this Java class.

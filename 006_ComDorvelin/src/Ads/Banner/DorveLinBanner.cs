@@ -166,7 +166,7 @@ namespace Com.Dorvelin.Ads.Banner {
 
 		static IntPtr id_ctor_Landroid_app_Activity_Lcom_dorvelin_DorveLinAdsListener_;
 		[global::Android.Runtime.Register (".ctor", "(Landroid/app/Activity;Lcom/dorvelin/DorveLinAdsListener;)V", "")]
-		public DorveLinBanner (global::Android.App.Activity p0, DorveLin.DorveLinAdsListener p1)
+		public DorveLinBanner (global::Android.App.Activity p0, global::DorveLin.DorveLinAdsListener p1)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means this object is already being bound to an existing Java

@@ -134,7 +134,7 @@ namespace Com.Dorvelin.Ads.FS.Client {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvelin.ads.fs.client']/class[@name='FullscreenClientListener']/method[@name='createData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvelin.DorveLinAdsListener']]"
 		[Register ("createData", "(Ljava/lang/String;Lcom/dorvelin/DorveLinAdsListener;)Lcom/dorvelin/ads/fs/client/FullscreenData;", "")]
-		public static unsafe global::Com.Dorvelin.Ads.FS.Client.FullscreenData CreateData (string p0, global::DorveLin.DorveLinAdsListener p1)
+		public static unsafe global::Com.Dorvelin.Ads.Fullscreen.Client.FullscreenData CreateData (string p0, global::DorveLin.DorveLinAdsListener p1)
 		{
 			// Static method ID, cached on first use of CreateData.
 			if (id_createData_Ljava_lang_String_Lcom_dorvelin_DorveLinAdsListener_ == IntPtr.Zero)
@@ -142,7 +142,7 @@ namespace Com.Dorvelin.Ads.FS.Client {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// The returned local reference is owned by the new wrapper through TransferLocalRef;
 			// p1 is passed as an existing Java object without conversion.
-			global::Com.Dorvelin.Ads.FS.Client.FullscreenData __ret = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Ads.FS.Client.FullscreenData> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createData_Ljava_lang_String_Lcom_dorvelin_DorveLinAdsListener_, new JValue (native_p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			global::Com.Dorvelin.Ads.Fullscreen.Client.FullscreenData __ret = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Ads.Fullscreen.Client.FullscreenData> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createData_Ljava_lang_String_Lcom_dorvelin_DorveLinAdsListener_, new JValue (native_p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 			// Only the temporary Java string is released here; the result keeps its own reference.
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;

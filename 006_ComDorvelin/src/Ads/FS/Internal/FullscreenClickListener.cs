@@ -51,7 +51,7 @@ namespace Com.Dorvelin.Ads.FS.Internal {
 		/// fullscreenActivity
 		/// </java-name>
 		[global::Android.Runtime.Register ("fullscreenActivity")]
-		protected global::Com.Dorvelin.Ads.FS.FullscreenActivity FullscreenActivity {
+		protected global::Com.Dorvelin.Ads.Fullscreen.FullscreenActivity FullscreenActivity {
 			get {
 				if (fullscreenActivity_jfieldId == IntPtr.Zero)
 					fullscreenActivity_jfieldId = JNIEnv.GetFieldID (class_ref, "fullscreenActivity", "Lcom/dorvelin/ads/fs/FullscreenActivity;");
@@ -59,7 +59,7 @@ namespace Com.Dorvelin.Ads.FS.Internal {
 				// TransferLocalRef hands the local reference from GetObjectField to the wrapper,
 				// which releases it. With DoNotTransfer, every read would leak one local
 				// reference.
-				return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Ads.FS.FullscreenActivity> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Ads.Fullscreen.FullscreenActivity> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (fullscreenActivity_jfieldId == IntPtr.Zero)
@@ -331,7 +331,7 @@ namespace Com.Dorvelin.Ads.FS.Internal {
 		/// &lt;init&gt;
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "(Lcom/dorvelin/ads/fs/FullscreenActivity;)V", "")]
-		public unsafe FullscreenClickListener (global::Com.Dorvelin.Ads.FS.FullscreenActivity p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FullscreenClickListener (global::Com.Dorvelin.Ads.Fullscreen.FullscreenActivity p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when Java constructed the object itself and the runtime bound
 			// this peer to it. Creating a second Java instance here would give one managed object

@@ -129,7 +129,7 @@ namespace Com.Dorvelin.Ads.FS.Internal {
 		/// &lt;init&gt;
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "(Lcom/dorvelin/ads/fs/FullscreenActivity;)V", "")]
-		public unsafe FullscreenDSPClickListener (global::Com.Dorvelin.Ads.FS.FullscreenActivity p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FullscreenDSPClickListener (global::Com.Dorvelin.Ads.Fullscreen.FullscreenActivity p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The same rules as the base constructor apply: an existing handle means Java created
 			// the object, and a managed subclass is created from its own generated Java class.
