@@ -80,6 +80,11 @@ namespace CrystalPlatformImpl.PlatformSpecific.Andr
 			contentView.AddView(child);
 		}
 
+		public override void RemoveView(View view)
+		{
+			contentView.RemoveView(view);
+		}
+
 		protected override void OnLayout(bool changed, int l, int t, int r, int b)
 		{
 			// The container fills this view and the content view gets ContentSize, so the
