@@ -14,15 +14,8 @@ using Point = Syvora.General.Point;
 
 public class CrystalPlatformTests
 {
-	class ActivityServices : PlatformServicesProvider
-	{
-		public Activity Activity { get; set; }
-		public Android.App.Service Service { get { return null; } }
-		public Application AndroidApplication { get { return Activity.Application; } }
-	}
-
 	readonly Container container = ContainerBuilderImpl.Create()
-		.Register(c => c.Register<PlatformServicesProvider>(context => new ActivityServices { Activity = new Activity() }).AsSingleton())
+		.Register(c => c.Register<PlatformServicesProvider>(context => new ChameleonImpl.ContextImpl(new Activity())).AsSingleton())
 		.Register(SyvoraImpl.General.IOC.All)
 		.Register(SyvoraImpl.Audio.IOC.All)
 		.Register(SyvoraImpl.FileProviders.IOC.All)

@@ -18,13 +18,6 @@ using Size = Syvora.General.Size;
 
 public class CrystalTests
 {
-	class ActivityServices : PlatformServicesProvider
-	{
-		public Activity Activity { get; set; }
-		public Android.App.Service Service { get { return null; } }
-		public Application AndroidApplication { get { return Activity.Application; } }
-	}
-
 	readonly Activity activity = new Activity();
 	readonly Container container;
 	readonly Root root;
@@ -34,7 +27,7 @@ public class CrystalTests
 	public CrystalTests()
 	{
 		container = ContainerBuilderImpl.Create()
-			.Register(c => c.Register<PlatformServicesProvider>(context => new ActivityServices { Activity = activity }).AsSingleton())
+			.Register(c => c.Register<PlatformServicesProvider>(context => new ChameleonImpl.ContextImpl(activity)).AsSingleton())
 			.Register(CrystalPlatformImpl.IOC.All)
 			.Register(CrystalImpl.Common.IOC.All)
 			.Register(CrystalImpl.Infrastructure.IOC.All)

@@ -13,19 +13,12 @@ using Xunit;
 
 public class SyvoraTests
 {
-	class ActivityServices : PlatformServicesProvider
-	{
-		public Activity Activity { get; set; }
-		public Android.App.Service Service { get { return null; } }
-		public Application AndroidApplication { get { return Activity.Application; } }
-	}
-
 	class NotAnAsset : Sound { }
 
 	static Container Syvora()
 	{
 		return ContainerBuilderImpl.Create()
-			.Register(c => c.Register<PlatformServicesProvider>(context => new ActivityServices { Activity = new Activity() }).AsSingleton())
+			.Register(c => c.Register<PlatformServicesProvider>(context => new ChameleonImpl.ContextImpl(new Activity())).AsSingleton())
 			.Register(SyvoraImpl.General.IOC.All)
 			.Register(SyvoraImpl.Audio.IOC.All)
 			.Register(SyvoraImpl.FileProviders.IOC.All)

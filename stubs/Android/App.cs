@@ -147,3 +147,17 @@ namespace Android.App
 		}
 	}
 }
+
+namespace Android.App
+{
+	/// <summary>
+	/// Marks an activity for the manifest; the launcher starts the one that is MainLauncher.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+
+		public bool MainLauncher { get; set; }
+	}
+}
