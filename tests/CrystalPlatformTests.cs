@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.Views;
 using CrystalPlatformImpl;
 using FastIOC;
-using FastIOCImpl;
 using Syvora.FileProviders;
 using Syvora.General;
 using Syvora.General.Actions;
@@ -14,13 +13,7 @@ using Point = Syvora.General.Point;
 
 public class CrystalPlatformTests
 {
-	readonly Container container = ContainerBuilderImpl.Create()
-		.Register(c => c.Register<PlatformServicesProvider>(context => new ChameleonImpl.ContextImpl(new Activity())).AsSingleton())
-		.Register(SyvoraImpl.General.IOC.All)
-		.Register(SyvoraImpl.Audio.IOC.All)
-		.Register(SyvoraImpl.FileProviders.IOC.All)
-		.Register(IOC.All)
-		.Build();
+	readonly Container container = App.ChameleonApp.CreateContainer(new ChameleonImpl.ContextImpl(new Activity()));
 
 	static void Place(CrystalPlatform.View view, float x, float y, float width, float height)
 	{

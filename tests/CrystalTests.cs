@@ -10,7 +10,6 @@ using Crystal.Simple.ImageBox;
 using Crystal.Simple.Label;
 using CrystalImpl.Infrastructure;
 using FastIOC;
-using FastIOCImpl;
 using Syvora.FileProviders;
 using Syvora.General;
 using Xunit;
@@ -26,18 +25,7 @@ public class CrystalTests
 	// the activity's content.
 	public CrystalTests()
 	{
-		container = ContainerBuilderImpl.Create()
-			.Register(c => c.Register<PlatformServicesProvider>(context => new ChameleonImpl.ContextImpl(activity)).AsSingleton())
-			.Register(CrystalPlatformImpl.IOC.All)
-			.Register(CrystalImpl.Common.IOC.All)
-			.Register(CrystalImpl.Infrastructure.IOC.All)
-			.Register(CrystalImpl.Decorators.IOC.All)
-			.Register(CrystalImpl.Simple.IOC.All)
-			.Register(CrystalImpl.Containers.IOC.All)
-			.Register(SyvoraImpl.General.IOC.All)
-			.Register(SyvoraImpl.Audio.IOC.All)
-			.Register(SyvoraImpl.FileProviders.IOC.All)
-			.Build();
+		container = App.ChameleonApp.CreateContainer(new ChameleonImpl.ContextImpl(activity));
 		root = container.Resolve<Root>();
 	}
 

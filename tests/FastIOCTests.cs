@@ -5,7 +5,7 @@ using Xunit;
 
 public class FastIOCTests
 {
-	class Part { public Part Inner; }
+	class Part { }
 
 	[Fact]
 	public void RegisteredFactoriesResolveTransientOrSingleton()

@@ -4,7 +4,6 @@ using System.Linq;
 using Android.App;
 using Android.Media;
 using FastIOC;
-using FastIOCImpl;
 using Syvora.Audio;
 using Syvora.FileProviders;
 using Syvora.General;
@@ -17,12 +16,7 @@ public class SyvoraTests
 
 	static Container Syvora()
 	{
-		return ContainerBuilderImpl.Create()
-			.Register(c => c.Register<PlatformServicesProvider>(context => new ChameleonImpl.ContextImpl(new Activity())).AsSingleton())
-			.Register(SyvoraImpl.General.IOC.All)
-			.Register(SyvoraImpl.Audio.IOC.All)
-			.Register(SyvoraImpl.FileProviders.IOC.All)
-			.Build();
+		return App.ChameleonApp.CreateContainer(new ChameleonImpl.ContextImpl(new Activity()));
 	}
 
 	[Fact]

@@ -21,8 +21,21 @@ public class ChameleonApp : Chameleon.Application
 
     public Root Start()
     {
-        Container container = ContainerBuilderImpl.Create()
-            .Register(c => c.Register<PlatformServicesProvider>(context => this.platformServicesProvider))
+        Container container = CreateContainer(this.platformServicesProvider);
+
+        Root root = container.Resolve<Root>();
+        Label label = container.Resolve<Label>();
+        label.TextData.Text = container.Resolve<BundleFileProvider>().GetText("greeting.txt").Trim();
+        root.DecoratedView.View = label;
+
+        return root;
+    }
+
+    // Every part's registrations on one container, beside the platform services the app was handed.
+    public static Container CreateContainer(PlatformServicesProvider platformServicesProvider)
+    {
+        return ContainerBuilderImpl.Create()
+            .Register(c => c.Register<PlatformServicesProvider>(context => platformServicesProvider))
             .Register(SyvoraImpl.General.IOC.All)
             .Register(SyvoraImpl.Audio.IOC.All)
             .Register(SyvoraImpl.FileProviders.IOC.All)
@@ -33,13 +46,6 @@ public class ChameleonApp : Chameleon.Application
             .Register(CrystalImpl.Simple.IOC.All)
             .Register(CrystalImpl.Containers.IOC.All)
             .Build();
-
-        Root root = container.Resolve<Root>();
-        Label label = container.Resolve<Label>();
-        label.TextData.Text = container.Resolve<BundleFileProvider>().GetText("greeting.txt").Trim();
-        root.DecoratedView.View = label;
-
-        return root;
     }
 }
 }
