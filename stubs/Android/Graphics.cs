@@ -95,11 +95,6 @@ namespace Android.Graphics
 		{
 			return (color >> 24) & 0xFF;
 		}
-
-		public static implicit operator int(Color color)
-		{
-			return color.argb;
-		}
 	}
 
 	public enum TypefaceStyle

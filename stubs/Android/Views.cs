@@ -1,5 +1,5 @@
 // Stand-in of android.view: not rebuilt. A real view tree: measure calls OnMeasure, layout sets the frame and calls
-// OnLayout, RequestLayout marks the view and its ancestors and the window lays its content out on the next traversal,
+// OnLayout, RequestLayout goes up the tree and the window lays its content out on the next traversal,
 // and touches are hit-tested down the tree.
 using System;
 using System.Collections.Generic;
@@ -101,11 +101,6 @@ namespace Android.Views
 			{
 				return measureSpec & ~ModeMask;
 			}
-
-			public static MeasureSpecMode GetMode(int measureSpec)
-			{
-				return (MeasureSpecMode)(measureSpec & ModeMask);
-			}
 		}
 
 		public Context Context { get; private set; }
@@ -140,8 +135,6 @@ namespace Android.Views
 		public int MeasuredWidth { get; private set; }
 
 		public int MeasuredHeight { get; private set; }
-
-		public bool IsLayoutRequested { get; private set; }
 
 		public bool Pressed { get; set; }
 
@@ -193,7 +186,6 @@ namespace Android.Views
 			this.Top = t;
 			this.Right = r;
 			this.Bottom = b;
-			this.IsLayoutRequested = false;
 			this.OnLayout(changed, l, t, r, b);
 		}
 
@@ -202,11 +194,10 @@ namespace Android.Views
 		}
 
 		/// <summary>
-		/// Marks this view and its ancestors; the window runs the traversal later, never inside this call.
+		/// Passes up to the window, which runs the traversal later, never inside this call.
 		/// </summary>
 		public virtual void RequestLayout()
 		{
-			this.IsLayoutRequested = true;
 			if (this.Parent != null)
 				this.Parent.RequestLayout();
 			else if (this.AttachedWindow != null)

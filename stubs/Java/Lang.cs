@@ -28,10 +28,6 @@ namespace Java.Lang
 	/// </summary>
 	public class Throwable : System.Exception
 	{
-		public Throwable()
-		{
-		}
-
 		public Throwable(string message)
 			: base(message)
 		{
