@@ -63,7 +63,7 @@ public class SyvoraTests
 	public void ConfigurationFilesAreSavedUnderTheDocumentsFolder()
 	{
 		var home = Directory.CreateTempSubdirectory().FullName;
-		var documents = Directory.CreateDirectory(Path.Combine(home, "Documents")).FullName;
+		var documents = Path.Combine(home, "Documents");
 		Environment.SetEnvironmentVariable("HOME", home);
 		var configuration = Syvora().Resolve<LocalConfigurationFileProvider>();
 
@@ -73,10 +73,12 @@ public class SyvoraTests
 		Assert.True(configuration.Exists("settings/app.txt"));
 		Assert.Equal("volume=3", configuration.GetText("settings/app.txt"));
 		Assert.Equal("volume=3", File.ReadAllText(Path.Combine(documents, "settings", "app.txt")));
+		configuration.SaveText("first-run.cfg", "sound=on");
+		Assert.Equal("sound=on", File.ReadAllText(Path.Combine(documents, "first-run.cfg")));
 	}
 
 	[Fact]
-	public void ADisposedImageRefusesUseAndADelegateActionRunsItsDelegate()
+	public void ADisposedImageRefusesUseADelegateActionRunsItsDelegateAndColoursAreMadeFromComponents()
 	{
 		var container = Syvora();
 		var image = container.Resolve<BundleFileProvider>().GetImage("pixels.png");
@@ -86,5 +88,9 @@ public class SyvoraTests
 		int runs = 0;
 		container.Resolve<CreateDelegateAction>()(() => runs++).Execute();
 		Assert.Equal(1, runs);
+
+		var color = container.Resolve<CreateSyvoraColor>();
+		Assert.Equal(unchecked((int) 0xFF0080FF), color(1, 0, 0.5f, 1).Value.ToArgb());
+		Assert.Equal(0x40FF0000, color(0.25f, 1, 0, 0).Value.ToArgb());
 	}
 }

@@ -86,6 +86,11 @@ namespace Android.Graphics
 			get { return new Color(0); }
 		}
 
+		public static Color Argb(int alpha, int red, int green, int blue)
+		{
+			return new Color((alpha << 24) | (red << 16) | (green << 8) | blue);
+		}
+
 		public int ToArgb()
 		{
 			return this.argb;

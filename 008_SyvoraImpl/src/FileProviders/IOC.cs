@@ -25,7 +25,7 @@ namespace SyvoraImpl.FileProviders
 			container.Register<Syvora.FileProviders.LocalConfigurationFileProvider>(
 				context =>
 					new FileProviderImpl_Andr(
-						new FilePathProviderImpl_Andr(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)))).AsSingleton();
+						new FilePathProviderImpl_Andr(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create)))).AsSingleton();
 		}
 
 		#endregion

@@ -1,3 +1,4 @@
+using System;
 using Android.Graphics;
 using Android.Net;
 using FastIOC;
@@ -16,6 +17,8 @@ namespace SyvoraImpl.General
 			container.Register<CreateDelegateAction>(context => action => new Actions.DelegateActionImpl(action));
 			container.Register<CreateSyvoraUri>(context => uri => new SyvoraUriImpl(uri));
 			container.Register<CreateSyvoraImage>(context => image => new SyvoraImageImpl(image));
+			container.Register<CreateSyvoraColor>(context => (alpha, red, green, blue) => SyvoraColor.FromPlatformColor(
+				Color.Argb((int) Math.Round(alpha*255), (int) Math.Round(red*255), (int) Math.Round(green*255), (int) Math.Round(blue*255))));
 		}
 
 		/// <summary>
