@@ -79,6 +79,40 @@ public class CrystalPlatformTests
 		Assert.Equal((100, 300), (content.Width, content.Height));
 	}
 
+	static void Drag(View view, params (float X, float Y)[] points)
+	{
+		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, points[0].X, points[0].Y, 0));
+		for (int i = 1; i < points.Length; i++)
+			view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Move, points[i].X, points[i].Y, 0));
+		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, points[^1].X, points[^1].Y, 0));
+	}
+
+	[Fact]
+	public void ABothPanelScrollsItsContentByADragUpToItsEdgesAndPassesTapsOn()
+	{
+		int taps = 0;
+		var panel = container.Resolve<CrystalPlatform.Panel.Panel>();
+		var button = Button("wide.png", () => taps++);
+		button.Hierarchy.Parent = panel;
+		panel.Content.Size = Size.FromWH(200, 300);
+		panel.Scroll.ScrollType = CrystalTypes.PanelScrollType.Both;
+		((View)panel).Measure(0, 0);
+		Place(panel, 0, 0, 100, 100);
+		Place(button, 0, 0, 40, 20);
+		var scroller = ((View)button).Parent.Parent as View;
+
+		Drag((View)panel, (30, 15), (25, 10), (20, 5), (10, -15));
+		Assert.Equal((20, 30), (scroller.ScrollX, scroller.ScrollY));
+		Assert.Equal(0, taps);
+
+		Drag((View)panel, (90, 90), (60, 60), (-500, -500));
+		Assert.Equal((100, 200), (scroller.ScrollX, scroller.ScrollY));
+
+		Drag((View)panel, (0, 0), (20, 20), (400, 400));
+		Assert.True(Tap((View)panel, 30, 15));
+		Assert.Equal(1, taps);
+	}
+
 	[Fact]
 	public void BackgroundColourAndParentReachTheAndroidViews()
 	{

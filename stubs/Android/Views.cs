@@ -132,6 +132,10 @@ namespace Android.Views
 			get { return this.Bottom - this.Top; }
 		}
 
+		public int ScrollX { get; private set; }
+
+		public int ScrollY { get; private set; }
+
 		public int MeasuredWidth { get; private set; }
 
 		public int MeasuredHeight { get; private set; }
@@ -202,6 +206,12 @@ namespace Android.Views
 				this.Parent.RequestLayout();
 			else if (this.AttachedWindow != null)
 				this.AttachedWindow.ScheduleTraversal();
+		}
+
+		public virtual void ScrollTo(int x, int y)
+		{
+			this.ScrollX = x;
+			this.ScrollY = y;
 		}
 
 		public void SetBackgroundColor(Android.Graphics.Color color)
@@ -306,20 +316,29 @@ namespace Android.Views
 
 		protected abstract override void OnLayout(bool changed, int l, int t, int r, int b);
 
+		public virtual bool OnInterceptTouchEvent(MotionEvent e)
+		{
+			return false;
+		}
+
 		/// <summary>
-		/// A down goes to the topmost child under it that takes it, else to this view; the rest of
-		/// the gesture follows the down.
+		/// A down goes to the topmost child under it, in scrolled coordinates, that takes it, else
+		/// to this view; the rest of the gesture follows the down. OnInterceptTouchEvent is asked
+		/// first: once it takes the gesture over, the child gets Cancel and the rest comes here.
 		/// </summary>
 		public override bool DispatchTouchEvent(MotionEvent e)
 		{
 			if (e.Action == MotionEventActions.Down)
 			{
 				this.touchTarget = null;
+				if (this.OnInterceptTouchEvent(e))
+					return base.DispatchTouchEvent(e);
+				float x = e.GetX() + this.ScrollX, y = e.GetY() + this.ScrollY;
 				for (int i = this.children.Count - 1; i >= 0 && this.touchTarget == null; i--)
 				{
 					var child = this.children[i];
-					bool hit = e.GetX() >= child.Left && e.GetX() < child.Right && e.GetY() >= child.Top && e.GetY() < child.Bottom;
-					if (hit && child.DispatchTouchEvent(e.OffsetBy(-child.Left, -child.Top)))
+					bool hit = x >= child.Left && x < child.Right && y >= child.Top && y < child.Bottom;
+					if (hit && child.DispatchTouchEvent(e.OffsetBy(this.ScrollX - child.Left, this.ScrollY - child.Top)))
 						this.touchTarget = child;
 				}
 				return this.touchTarget != null || base.DispatchTouchEvent(e);
@@ -328,7 +347,14 @@ namespace Android.Views
 			var target = this.touchTarget;
 			if (e.Action == MotionEventActions.Up || e.Action == MotionEventActions.Cancel)
 				this.touchTarget = null;
-			return target != null ? target.DispatchTouchEvent(e.OffsetBy(-target.Left, -target.Top)) : base.DispatchTouchEvent(e);
+			if (target == null)
+				return base.DispatchTouchEvent(e);
+			var inTarget = e.OffsetBy(this.ScrollX - target.Left, this.ScrollY - target.Top);
+			if (!this.OnInterceptTouchEvent(e))
+				return target.DispatchTouchEvent(inTarget);
+			this.touchTarget = null;
+			target.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Cancel, inTarget.GetX(), inTarget.GetY(), 0));
+			return true;
 		}
 	}
 

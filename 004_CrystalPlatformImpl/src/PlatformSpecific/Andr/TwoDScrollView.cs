@@ -1,3 +1,4 @@
+using System;
 using Android.Content;
 using Android.Views;
 
@@ -5,12 +6,18 @@ namespace CrystalPlatformImpl.PlatformSpecific.Andr
 {
     /// <summary>
     /// Scroll container that scrolls its one child both ways: the child is measured with no
-    /// constraint on either axis and placed at its measured size.
+    /// constraint on either axis and placed at its measured size. A drag past the touch slop
+    /// scrolls it by the finger's movement, up to its edges.
     /// </summary>
     public class TwoDScrollView
         :
         ViewGroup
     {
+        private const int TouchSlop = 8;
+
+        private float lastX;
+        private float lastY;
+
         public TwoDScrollView( Context context )
             : base( context )
         {
@@ -33,6 +40,37 @@ namespace CrystalPlatformImpl.PlatformSpecific.Andr
                 View child = GetChildAt( i );
                 child.Layout( 0, 0, child.MeasuredWidth, child.MeasuredHeight );
             }
+        }
+
+        /// <summary>
+        /// Taps go on to the children; a move past the touch slop takes the gesture over.
+        /// </summary>
+        public override bool OnInterceptTouchEvent( MotionEvent e )
+        {
+            if( e.Action == MotionEventActions.Down )
+            {
+                lastX = e.GetX();
+                lastY = e.GetY();
+            }
+            return e.Action == MotionEventActions.Move && ( Math.Abs( e.GetX() - lastX ) > TouchSlop || Math.Abs( e.GetY() - lastY ) > TouchSlop );
+        }
+
+        public override bool OnTouchEvent( MotionEvent e )
+        {
+            if( e.Action == MotionEventActions.Move && ChildCount > 0 )
+            {
+                View child = GetChildAt( 0 );
+                ScrollTo( Clamp( ScrollX + (int)( lastX - e.GetX() ), child.Width - Width ),
+                          Clamp( ScrollY + (int)( lastY - e.GetY() ), child.Height - Height ) );
+            }
+            lastX = e.GetX();
+            lastY = e.GetY();
+            return true;
+        }
+
+        private static int Clamp( int scroll, int max )
+        {
+            return Math.Max( 0, Math.Min( scroll, max ) );
         }
     }
 }
