@@ -23,8 +23,18 @@ public class CrystalPlatformTests
 
 	static bool Tap(View view, float x, float y)
 	{
-		bool down = view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, x, y, 0));
-		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, x, y, 0));
+		return Drag(view, (x, y));
+	}
+
+	/// <summary>
+	/// Down at the first point, a move to each later one, up at the last; returns whether the down was taken.
+	/// </summary>
+	static bool Drag(View view, params (float X, float Y)[] points)
+	{
+		bool down = view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, points[0].X, points[0].Y, 0));
+		for (int i = 1; i < points.Length; i++)
+			view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Move, points[i].X, points[i].Y, 0));
+		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, points[^1].X, points[^1].Y, 0));
 		return down;
 	}
 
@@ -77,14 +87,6 @@ public class CrystalPlatformTests
 		var content = (View)((View)label).Parent;
 		Assert.Equal((50, 60), (((View)panel).Width, ((View)panel).Height));
 		Assert.Equal((100, 300), (content.Width, content.Height));
-	}
-
-	static void Drag(View view, params (float X, float Y)[] points)
-	{
-		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, points[0].X, points[0].Y, 0));
-		for (int i = 1; i < points.Length; i++)
-			view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Move, points[i].X, points[i].Y, 0));
-		view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, points[^1].X, points[^1].Y, 0));
 	}
 
 	[Fact]
