@@ -126,12 +126,16 @@ public class CrystalPlatformTests
 		Assert.Equal(0x7f00ff00, label.Background.Color.Value.ToArgb());
 		Assert.Equal(0x7f00ff00, ((View)label).BackgroundColor);
 
+		label.Hierarchy.Parent = container.Resolve<CrystalPlatform.Decorators.Decorator>();
 		label.Hierarchy.Parent = decorator;
 		Assert.Same(label, ((ViewGroup)decorator).GetChildAt(0));
 		Assert.Same(decorator, label.Hierarchy.Parent);
 		label.Hierarchy.Parent = null;
 		Assert.Equal(0, ((ViewGroup)decorator).ChildCount);
 		Assert.Null(((View)label).Parent);
+
+		new Activity().SetContentView((View)decorator);
+		Assert.Null(decorator.Hierarchy.Parent);
 	}
 
 	[Fact]

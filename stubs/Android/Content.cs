@@ -81,6 +81,11 @@ namespace Android.Content.Res
 
 namespace Android.Util
 {
+	public enum ComplexUnitType
+	{
+		Px = 0
+	}
+
 	/// <summary>
 	/// The screen: its size in pixels and its density. The host sets them before it lays out a window.
 	/// </summary>

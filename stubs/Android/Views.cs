@@ -112,8 +112,6 @@ namespace Android.Views
 
 		public IViewParent Parent { get; internal set; }
 
-		internal Window AttachedWindow { get; set; }
-
 		public int Left { get; private set; }
 
 		public int Top { get; private set; }
@@ -204,8 +202,6 @@ namespace Android.Views
 		{
 			if (this.Parent != null)
 				this.Parent.RequestLayout();
-			else if (this.AttachedWindow != null)
-				this.AttachedWindow.ScheduleTraversal();
 		}
 
 		public virtual void ScrollTo(int x, int y)
@@ -359,10 +355,10 @@ namespace Android.Views
 	}
 
 	/// <summary>
-	/// The activity's window: it holds the content view and, on a traversal, measures it exactly at
-	/// the screen size and lays it out at 0,0.
+	/// The activity's window: it holds the content view, as its parent above which no view stands,
+	/// and, on a traversal, measures it exactly at the screen size and lays it out at 0,0.
 	/// </summary>
-	public partial class Window : Java.Lang.Object
+	public partial class Window : Java.Lang.Object, IViewParent
 	{
 		private readonly Activity activity;
 		private View content;
@@ -392,13 +388,23 @@ namespace Android.Views
 		internal void SetContentView(View view)
 		{
 			if (this.content != null)
-				this.content.AttachedWindow = null;
+				this.content.Parent = null;
 			this.content = view;
-			view.AttachedWindow = this;
+			view.Parent = this;
 			view.RequestLayout();
 		}
 
-		internal void ScheduleTraversal()
+		IViewParent IViewParent.Parent
+		{
+			get { return null; }
+		}
+
+		void IViewParent.RequestLayout()
+		{
+			this.ScheduleTraversal();
+		}
+
+		private void ScheduleTraversal()
 		{
 			if (this.traversalScheduled)
 				return;

@@ -48,6 +48,17 @@ namespace Android.Widget
 			}
 		}
 
+		/// <summary>
+		/// Only pixels are taken; a new size has the text laid out again.
+		/// </summary>
+		public void SetTextSize(Android.Util.ComplexUnitType unit, float size)
+		{
+			if (size == this.paint.TextSize)
+				return;
+			this.paint.TextSize = size;
+			this.RequestLayout();
+		}
+
 		public int CurrentTextColor { get; private set; }
 
 		public void SetTextColor(Color color)

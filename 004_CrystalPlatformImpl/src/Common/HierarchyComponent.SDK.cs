@@ -26,16 +26,19 @@ namespace CrystalPlatformImpl.Common
                 // Walks up past Android containers that are not toolkit views, so Parent returns
                 // the nearest toolkit ancestor or null.
                 while( platformParent != null & ( platformParent is View == false ) )
-                    platformParent = ( ( Android.Views.View ) platformParent ).Parent;
+                    platformParent = ( platformParent as Android.Views.View )?.Parent;
 
                 return ( View ) platformParent;
             }
             set
             {
-                // The new parent must be an Android ViewGroup; a null value detaches from the
-                // current parent instead.
+                // The new parent must be an Android ViewGroup; the view leaves its current parent
+                // first, and a null value only detaches it.
                 if( value != null )
+                {
+                    Parent = null;
                     ( ( Android.Views.ViewGroup ) value ).AddView( view );
+                }
                 else
                 {
                     View parent = Parent;

@@ -41,7 +41,7 @@ namespace CrystalPlatformImpl.Label
 				label.Typeface = value.Typeface;
 				// Converts points to pixels, since 0.013888889 is 1/72: 12 pt at 160 dpi gives 12
 				// * 160 / 72 ≈ 26.67 px.
-				label.Paint.TextSize = value.Size * label.Context.Resources.DisplayMetrics.Xdpi * 0.013888889f;
+				label.SetTextSize(Android.Util.ComplexUnitType.Px, value.Size * label.Context.Resources.DisplayMetrics.Xdpi * 0.013888889f);
 				label.Paint.UnderlineText = value.IsUnderline;
 			}
 		}
