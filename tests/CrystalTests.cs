@@ -139,9 +139,12 @@ public class CrystalTests
 	public void MarginsInPointsParentAndContentPercentagesPlaceTheContent()
 	{
 		var decorator = container.Resolve<MarginDecorator>();
+		root.DecoratedView.View = decorator;
+		Show(200, 100);
+		Assert.Equal((0, 0, 0, 0), Frame(decorator));
+
 		var box = Image("wide.png", ImageResizeType.Stretch);
 		decorator.DecoratedView.View = box;
-		root.DecoratedView.View = decorator;
 		var points = new MarginFormulaValue { Type = MarginFormulaValueType.Points, Value = 10 };
 		var parentShare = new MarginFormulaValue { Type = MarginFormulaValueType.ParentPercentage, Value = 0.1f };
 		var contentShare = new MarginFormulaValue { Type = MarginFormulaValueType.ContentPercentage, Value = 0.25f };
@@ -165,10 +168,13 @@ public class CrystalTests
 	public void CenterMiddleAlignmentGivesTheOddPointToTheRightAndBottom()
 	{
 		var decorator = container.Resolve<AlignmentDecorator>();
-		var box = Image("wide.png", ImageResizeType.Original);
-		decorator.DecoratedView.View = box;
 		decorator.Alignment.Value = new Alignment { Horizontal = HorizontalAlignment.Center, Vertical = VerticalAlignment.Middle };
 		root.DecoratedView.View = decorator;
+		Show(101, 51);
+		Assert.Equal((0, 0, 0, 0), Frame(decorator));
+
+		var box = Image("wide.png", ImageResizeType.Original);
+		decorator.DecoratedView.View = box;
 
 		// Free space 61x31 splits into left 30, right 31, top 15, bottom 16.
 		Show(101, 51);

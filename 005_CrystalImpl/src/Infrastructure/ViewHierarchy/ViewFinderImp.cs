@@ -9,15 +9,15 @@ namespace CrystalImpl.Infrastructure.ViewHierarchy {
 	{
         /// <summary>
         /// Follows Superview links until one is null; a view with no parent is returned as its own
-        /// root.
+        /// root, and the cast throws if it is not a Root.
         /// </summary>
-        public View GetRootView(View view) {
+        public Root GetRootView(View view) {
             // A null view throws here.
             while  (view.Hierarchy.Superview != null) {
                 view = view.Hierarchy.Superview;
             }
 
-            return view;
+            return (Root)view;
         }
 
 

@@ -23,6 +23,8 @@ namespace CrystalImpl.Decorators.Position.Align {
         /// </summary>
         public Size GetSizeForAvailableSize(Size availableSize) {
             ViewInternal decoratedView = (ViewInternal) this.decorator.DecoratedView.View;
+            // With no child the decorator takes no space.
+            if (decoratedView == null) return Size.Zero;
             ((LayoutControllerInternal) decoratedView.LayoutController).SetSizeForMaxSize(availableSize);
 
             MarginSize marginSize = this.alignmentCalculator.CalcMarginSize(availableSize, decoratedView.Size.ScreenSize, this.decorator.Alignment.Value);

@@ -22,6 +22,8 @@ namespace CrystalImpl.Decorators.Position.Margin {
         /// </summary>
         public Size GetSizeForAvailableSize(Size availableSize) {
             ViewInternal decoratedView = (ViewInternal) decorator.DecoratedView.View;
+            // With no child the decorator takes no space.
+            if (decoratedView == null) return Size.Zero;
 
             Size availableSizeForContent = this.marginFormulaCalculator.CalcAvailableContentSize(availableSize, decorator.Margin.Formula);
 
