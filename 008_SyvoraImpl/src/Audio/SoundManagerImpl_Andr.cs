@@ -7,7 +7,7 @@ namespace SyvoraImpl.Audio
 {
 	/// <summary>
 	/// Creates a new player per sound so sounds can overlap; players stay in the collection until
-	/// completion removes and disposes them.
+	/// completion, or a data source or prepare that fails, removes and disposes them.
 	/// </summary>
 	public class SoundManagerImpl_Andr : SoundManager
 	{
@@ -49,9 +49,18 @@ namespace SyvoraImpl.Audio
 			player.SetVolume(1);
 
 			// Order matters for MediaPlayer: data source, then Prepare, then Start.
-			player.SetDataSource(((SoundFromAsset)sound).AssetFileDescription);
+			try
+			{
+				player.SetDataSource(((SoundFromAsset)sound).AssetFileDescription);
 
-			player.Prepare();
+				player.Prepare();
+			}
+			catch
+			{
+				this.players.Remove(player);
+				player.Dispose();
+				throw;
+			}
 
 			player.Start();
 		}

@@ -13,13 +13,13 @@ namespace SyvoraImpl.FileProviders.Andr
 	{
 		#region Fields
 
-		private readonly FileProvider wrappedFileProvider;
+		private readonly Syvora.FileProviders.FileProvider wrappedFileProvider;
 
 		#endregion
 
 		#region Constructors and Destructors
 
-		public SmartFileProviderImpl_Andr(FileProvider wrappedFileProvider)
+		public SmartFileProviderImpl_Andr(Syvora.FileProviders.FileProvider wrappedFileProvider)
 		{
 			this.wrappedFileProvider = wrappedFileProvider;
 		}
