@@ -1,4 +1,4 @@
-// A short use of the ad-SDK binding (006, assembly DorveLin.Andr) as an app author writes it, run
+// A short use of the ad-SDK binding (DorveLin.Andr) as an app author writes it, run
 // on the stand-ins in stubs/: the SDK's Java side there records each call and answers "no ad".
 using System;
 using Android.App;

@@ -9,7 +9,7 @@ using Xunit;
 using Session = Com.Dorvelin.DorveLin;
 
 /// <summary>
-/// The ad-SDK binding (006) on the JNI stand-in: its calls reach the SDK's Java side (stubs/Jni/AdSdk.cs)
+/// The ad-SDK binding (DorveLin.Andr) on the JNI stand-in: its calls reach the SDK's Java side (stubs/Jni/AdSdk.cs)
 /// with their arguments, and the SDK's "no ad" answer reaches managed listeners through JNI dispatch.
 /// </summary>
 public class DorveLinTests
