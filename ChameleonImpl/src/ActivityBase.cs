@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Views;
 using Chameleon;
 using CrystalImpl.Infrastructure;
-using Syvora;
 using Syvora.General;
 
 // This class should extend from Activity. It is responsible for
