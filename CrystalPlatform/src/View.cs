@@ -1,4 +1,3 @@
-using Android.Views;
 using CrystalPlatform.Common;
 
 namespace CrystalPlatform

@@ -1,5 +1,3 @@
-using Syvora.General;
-
 namespace CrystalPlatform.Common
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using CrystalPlatform.Common;
-
 namespace CrystalPlatform.ImageBox
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using System;
-using Syvora.General;
-
 namespace CrystalPlatform.ImageButton
 {
     /// <summary>
