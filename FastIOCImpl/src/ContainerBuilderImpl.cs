@@ -1,6 +1,5 @@
 using System;
 using FastIOC;
-using FastIOCImpl.Infrastructure;
 
 namespace FastIOCImpl {
     public class ContainerBuilderImpl : ContainerBuilder {
