@@ -1,9 +1,4 @@
 using CrystalPlatform;
-using CrystalPlatform.ImageBox;
-using CrystalPlatform.ImageButton;
-using CrystalPlatform.Label;
-using CrystalPlatform.Panel;
-using CrystalPlatform.Root;
 using CrystalPlatformImpl.Common;
 using CrystalPlatformImpl.Decorators;
 using CrystalPlatformImpl.ImageBox;
@@ -13,7 +8,6 @@ using CrystalPlatformImpl.Panel;
 using FastIOC;
 using Syvora.General;
 using PPanel = CrystalPlatform.Panel.Panel;
-using CrystalPlatform.Decorators;
 using CrystalPlatformImpl.Root;
 
 namespace CrystalPlatformImpl

@@ -1,4 +1,3 @@
-using Android.Views;
 using CrystalPlatformImpl.Common;
 
 namespace CrystalPlatformImpl {

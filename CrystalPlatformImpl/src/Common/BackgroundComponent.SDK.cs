@@ -1,4 +1,3 @@
-using Android.Graphics;
 using CrystalPlatform;
 using CrystalPlatform.Common;
 using Syvora.General;

@@ -1,5 +1,4 @@
 using CrystalPlatform;
-using CrystalPlatform.Common;
 
 namespace CrystalPlatformImpl.Common
 {

@@ -1,7 +1,5 @@
 using System;
 using CrystalPlatform;
-using CrystalPlatform.Common;
-using Syvora;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.Common

@@ -1,4 +1,3 @@
-using CrystalPlatformImpl.Common;
 using CrystalPlatform.Common;
 
 namespace CrystalPlatformImpl.Common {

@@ -1,6 +1,5 @@
 using CrystalPlatform;
 using CrystalPlatform.Common;
-using CrystalPlatform.Decorators;
 using CrystalPlatformImpl.Common;
 using Syvora.General;
 

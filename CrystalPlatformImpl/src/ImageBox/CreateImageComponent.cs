@@ -1,5 +1,4 @@
 using CrystalPlatform.ImageBox;
-using Android.Graphics.Drawables;
 
 namespace CrystalPlatformImpl.ImageBox {
 	/// <summary>

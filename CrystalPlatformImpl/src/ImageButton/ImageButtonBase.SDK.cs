@@ -1,5 +1,4 @@
 using Android.Widget;
-using CrystalPlatform;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.ImageButton

@@ -1,7 +1,4 @@
-using System;
 using Android.Graphics.Drawables;
-using Android.Widget;
-using CrystalPlatform;
 using CrystalPlatform.ImageButton;
 using Syvora.General;
 

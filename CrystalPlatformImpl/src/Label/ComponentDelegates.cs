@@ -1,5 +1,4 @@
 using CrystalPlatform.Label;
-using Android.Graphics;
 
 
 namespace CrystalPlatformImpl.Label {

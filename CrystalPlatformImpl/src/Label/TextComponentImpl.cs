@@ -1,7 +1,6 @@
 using System;
 using Android.Text;
 using CrystalPlatform.Label;
-using CrystalPlatformImpl.Label;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.Label

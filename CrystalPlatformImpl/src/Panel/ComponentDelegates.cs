@@ -1,6 +1,4 @@
 using CrystalPlatform.Panel;
-using CrystalPlatform;
-using CrystalPlatformImpl.Common;
 
 
 namespace CrystalPlatformImpl.Panel {

@@ -1,5 +1,4 @@
 using CrystalPlatform.Panel;
-using CrystalPlatformImpl.Panel;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.Panel

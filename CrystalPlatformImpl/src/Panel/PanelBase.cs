@@ -1,7 +1,3 @@
-using Android.Content;
-using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.OS;
 using CrystalPlatformImpl.PlatformSpecific.Andr;
 using Syvora.General;
 

@@ -1,6 +1,4 @@
 using CrystalPlatformImpl.Common;
-using Android.Content;
-using Android.OS;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.Panel

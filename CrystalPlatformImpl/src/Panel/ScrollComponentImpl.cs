@@ -1,5 +1,4 @@
 using CrystalPlatform.Panel;
-using CrystalPlatformImpl.Panel;
 using CrystalTypes;
 
 namespace CrystalPlatformImpl.Panel

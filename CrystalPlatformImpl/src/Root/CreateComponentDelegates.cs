@@ -1,5 +1,3 @@
-using CrystalPlatformImpl.Common;
-
 namespace CrystalPlatformImpl.Root {
 	/// <summary>
 	/// Returns the root variant, which adds OnMeasuringStarted to the layout contract.

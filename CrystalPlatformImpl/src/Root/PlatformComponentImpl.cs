@@ -1,5 +1,4 @@
 using System;
-using CrystalPlatform.Root;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.Root {

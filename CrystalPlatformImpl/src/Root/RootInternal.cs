@@ -1,5 +1,3 @@
-using CrystalPlatform.Root;
-
 namespace CrystalPlatformImpl.Root
 {
 	/// <summary>

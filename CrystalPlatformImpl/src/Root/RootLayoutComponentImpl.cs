@@ -1,9 +1,7 @@
 using System;
-using CrystalPlatform.Common;
 using CrystalPlatformImpl.Common;
 using Android.Views;
 using Syvora.General;
-using Android.App;
 
 namespace CrystalPlatformImpl.Root {
 

@@ -1,5 +1,4 @@
 using Android.Content;
-using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using Syvora.General;
