@@ -1,5 +1,4 @@
 using System;
-using CrystalPlatform;
 using Syvora.General;
 
 namespace CrystalPlatformImpl.Common
@@ -72,7 +71,7 @@ namespace CrystalPlatformImpl.Common
         public void SetOriginAndSize( Point origin, Size size )
         {
             // Log messages are built even though the DebugLog methods are empty.
-            DebugLog.StartMethod( ( ( View ) view ).GetType().Name + ".LayoutComponent.SetOriginAndSize( " + origin.ToString() + ", " + size.ToString() + " )" );
+            DebugLog.StartMethod( view.GetType().Name + ".LayoutComponent.SetOriginAndSize( " + origin.ToString() + ", " + size.ToString() + " )" );
 
             this.origin = origin;
             this.size = size;

@@ -14,9 +14,9 @@ namespace CrystalPlatformImpl.ImageButton
         public ImageButtonBase(PlatformServicesProvider platformServicesProvider)
             : base( platformServicesProvider.AndroidApplication )
         {
-            ( ( ImageButtonBase ) this ).SetScaleType( ImageView.ScaleType.FitXy );
-            ( ( ImageButtonBase ) this ).SetBackgroundColor( Android.Graphics.Color.Transparent );
-            ( ( ImageButtonBase ) this ).SetPadding( 0, 0, 0, 0 );
+            SetScaleType( ImageView.ScaleType.FitXy );
+            SetBackgroundColor( Android.Graphics.Color.Transparent );
+            SetPadding( 0, 0, 0, 0 );
         }
     }
 }
