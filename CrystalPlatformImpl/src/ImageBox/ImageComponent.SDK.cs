@@ -27,8 +27,7 @@ namespace CrystalPlatformImpl.ImageBox
             {
                 // The getter assumes the current drawable is a BitmapDrawable; any other drawable
                 // makes the cast throw.
-                BitmapDrawable temp = ( BitmapDrawable ) view.Drawable;
-                return createSyvoraImage(temp.Bitmap);
+                return createSyvoraImage( ( ( BitmapDrawable ) view.Drawable ).Bitmap );
             }
             set
             {

@@ -15,8 +15,7 @@ namespace CrystalPlatformImpl.ImageButton
         public ClickActionComponentImpl(View view)
         {
             // The view must derive from ImageButtonBase so its Click event can be hooked.
-            ImageButtonBase temp = ( ImageButtonBase ) view;
-            temp.Click += ( object sender, EventArgs args ) => { ExecuteAction(); };
+            ( ( ImageButtonBase ) view ).Click += ( object sender, EventArgs args ) => { ExecuteAction(); };
         }
 
         public Syvora.General.Actions.Action Action

@@ -68,24 +68,22 @@ namespace CrystalPlatformImpl.ImageButton
         /// </summary>
         private void ConfigureImages_Andr()
         {
-            StateListDrawable temp = new StateListDrawable();
+            StateListDrawable stateListDrawable = new StateListDrawable();
 
             // The pressed state must be added before the default one: Android uses the first entry
             // that matches, and the empty state set matches every state.
             if( highlightedStateImageDrawable != null )
             {
-                int[] integers = { Android.Resource.Attribute.StatePressed };
-                temp.AddState( integers, highlightedStateImageDrawable );
+                stateListDrawable.AddState( new int[] { Android.Resource.Attribute.StatePressed }, highlightedStateImageDrawable );
             }
 
             if( normalStateImageDrawable != null )
             {
                 // An empty state set matches any state, so the normal image is the fallback.
-                int[] integers = new int[ 0 ];
-                temp.AddState( integers, normalStateImageDrawable );
+                stateListDrawable.AddState( new int[ 0 ], normalStateImageDrawable );
             }
 
-            view.SetImageDrawable( temp );
+            view.SetImageDrawable( stateListDrawable );
         }
     }
 }
