@@ -78,13 +78,13 @@ namespace CrystalPlatformImpl.ImageButton
             if( buttonX >= 0 & buttonY >= 0 & buttonX < Width & buttonY < Height )
             {
                 // The normal-state image must be set, or this throws on a touch inside the bounds.
-                Size buttonSize = Images.NormalStateImage.Size;
+                Size imageSize = Images.NormalStateImage.Size;
 
-                // Maps view coordinates to image pixels; if image and view sizes are whole
-                // numbers, the division is done on integers.
-                float imageX = buttonX * ( buttonSize.Width / Width );
+                // Maps view coordinates to image pixels; Size holds floats, so the ratio is not
+                // cut to a whole number.
+                float imageX = buttonX * ( imageSize.Width / Width );
 
-                float imageY = buttonY * ( buttonSize.Height / Height );
+                float imageY = buttonY * ( imageSize.Height / Height );
 
                 if( Images.NormalStateImage.IsTransparentAt( imageX, imageY ) )
                 {
