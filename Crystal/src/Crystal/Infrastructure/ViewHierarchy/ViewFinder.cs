@@ -1,5 +1,3 @@
-using Crystal.Infrastructure;
-
 namespace Crystal.Infrastructure.ViewHierarchy
 {
 	/// <summary>

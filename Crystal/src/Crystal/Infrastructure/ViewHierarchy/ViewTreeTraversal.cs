@@ -1,5 +1,4 @@
 using System;
-using Crystal.Infrastructure;
 
 namespace Crystal.Infrastructure.ViewHierarchy
 {
