@@ -1,5 +1,4 @@
 using Crystal.Containers;
-using Crystal.Infrastructure;
 using CrystalImpl.Infrastructure;
 
 namespace CrystalImpl.Containers

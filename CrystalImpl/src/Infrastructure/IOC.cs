@@ -1,17 +1,10 @@
-using Crystal.Decorators.Common;
-using Crystal.Decorators.Position.Align;
-using Crystal.Decorators.Position.Margin;
 using Crystal.Infrastructure;
 using Crystal.Infrastructure.ViewHierarchy;
 using CrystalImpl.Common;
 using CrystalImpl.Decorators.Common;
 using CrystalImpl.Decorators.Identity;
-using CrystalImpl.Decorators.Position;
-using CrystalImpl.Decorators.Position.Align;
-using CrystalImpl.Decorators.Position.Margin;
 using CrystalImpl.Infrastructure.Layout;
 using CrystalImpl.Infrastructure.ViewHierarchy;
-using CrystalPlatform.Decorators;
 using FastIOC;
 using Syvora.General;
 

@@ -1,16 +1,6 @@
-using Crystal.Decorators.Common;
-using Crystal.Decorators.Identity;
 using CrystalImpl.Common;
-using CrystalImpl.Containers;
-using CrystalImpl.Containers.Panels;
-using CrystalImpl.Containers.SubviewArrangers;
-using CrystalImpl.Decorators;
-using CrystalImpl.Decorators.AspectRatio;
 using CrystalImpl.Decorators.Common;
 using CrystalImpl.Decorators.Identity;
-using CrystalImpl.Decorators.Position;
-using CrystalImpl.Decorators.Position.Align;
-using CrystalImpl.Decorators.Position.Margin;
 using CrystalImpl.Infrastructure.Layout;
 
 namespace CrystalImpl.Infrastructure

@@ -1,4 +1,3 @@
-using Crystal.Decorators.Identity;
 using Crystal.Infrastructure;
 using CrystalImpl.Decorators.Identity;
 

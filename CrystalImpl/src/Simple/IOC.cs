@@ -1,6 +1,4 @@
-using Crystal.Simple.ImageBox;
 using CrystalImpl.Common;
-using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
 using CrystalImpl.Simple.ImageBox;
 using CrystalImpl.Simple.Label;

@@ -1,4 +1,3 @@
-using Crystal.Decorators.AspectRatio;
 using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
 using Syvora.General;

@@ -1,6 +1,5 @@
 using CrystalImpl.Common;
 using CrystalImpl.Decorators.Common;
-using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
 using CrystalPlatform.Decorators;
 

@@ -1,4 +1,3 @@
-using Crystal.Common;
 using Crystal.Decorators.Position;
 using CrystalImpl.Common;
 using CrystalImpl.Infrastructure.Layout;

@@ -1,4 +1,3 @@
-using Crystal.Infrastructure;
 using Crystal.Infrastructure.ViewHierarchy;
 
 namespace CrystalImpl.Infrastructure.Layout {

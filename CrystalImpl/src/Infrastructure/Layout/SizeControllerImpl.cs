@@ -1,6 +1,3 @@
-using CrystalImpl.Common;
-using CrystalImpl.Infrastructure.Layout;
-
 namespace CrystalImpl.Infrastructure.Layout
 {
     /// <summary>

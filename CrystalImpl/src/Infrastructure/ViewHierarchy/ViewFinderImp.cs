@@ -1,4 +1,3 @@
-using Crystal.Infrastructure.ViewHierarchy;
 using Crystal.Infrastructure;
 
 namespace CrystalImpl.Infrastructure.ViewHierarchy {

@@ -1,8 +1,6 @@
 using Crystal.Simple.ImageBox;
 using CrystalImpl.Common;
-using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
-using CrystalImpl.Simple.ImageBox;
 
 namespace CrystalImpl.Simple.ImageBox
 {

@@ -1,8 +1,6 @@
 using Crystal.Simple.Label;
 using CrystalImpl.Common;
-using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
-using CrystalImpl.Simple.Label;
 
 namespace CrystalImpl.Simple.Label
 {

@@ -1,6 +1,4 @@
-using CrystalPlatform.Label;
 using CrystalImpl.Infrastructure;
-using CrystalImpl.Infrastructure.Layout;
 using Syvora.General;
 
 namespace CrystalImpl.Simple.Label

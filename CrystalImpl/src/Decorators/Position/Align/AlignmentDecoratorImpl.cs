@@ -2,7 +2,6 @@ using Crystal.Common;
 using Crystal.Decorators.Common;
 using Crystal.Decorators.Position.Align;
 using CrystalImpl.Common;
-using CrystalImpl.Decorators;
 using CrystalImpl.Decorators.Common;
 using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;

@@ -1,6 +1,4 @@
 using Crystal.Decorators.Position;
-using Crystal.Decorators.Position.Align;
-using CrystalImpl.Decorators.Position;
 using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
 using Syvora.General;

@@ -1,5 +1,3 @@
-using Crystal.Decorators.Position.Align;
-
 namespace CrystalImpl.Decorators.Position.Align
 {
     /// <summary>

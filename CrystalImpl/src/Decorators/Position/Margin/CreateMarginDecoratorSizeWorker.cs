@@ -1,5 +1,3 @@
-using Crystal.Decorators.Position.Margin;
-
 namespace CrystalImpl.Decorators.Position.Margin
 {
     /// <summary>

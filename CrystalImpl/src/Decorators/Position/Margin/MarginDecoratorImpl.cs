@@ -2,13 +2,10 @@ using Crystal.Common;
 using Crystal.Decorators.Common;
 using Crystal.Decorators.Position.Margin;
 using CrystalImpl.Common;
-using CrystalImpl.Decorators;
 using CrystalImpl.Decorators.Common;
-using CrystalImpl.Decorators.Position;
 using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
 using CrystalPlatform.Decorators;
-using Syvora.General;
 
 namespace CrystalImpl.Decorators.Position.Margin {
     /// <summary>

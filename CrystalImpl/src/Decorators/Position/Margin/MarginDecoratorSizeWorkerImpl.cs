@@ -1,5 +1,4 @@
 using Crystal.Decorators.Position;
-using Crystal.Decorators.Position.Margin;
 using Syvora.General;
 using CrystalImpl.Infrastructure;
 using CrystalImpl.Infrastructure.Layout;
