@@ -49,7 +49,7 @@ namespace CrystalImpl.Infrastructure
         /// Each item is handed to the action as its plain View.
         /// </summary>
         public void ForEach(Action<View> action) {
-            baseCollection.ForEach((Action<ViewInternal>)action);
+            baseCollection.ForEach(action);
         }
 
         public void ForEach(Action<ViewInternal> action) {

@@ -25,10 +25,9 @@ namespace CrystalImpl.Infrastructure.Layout {
             // pass therefore serves every view that asked.
             this.viewTreeTraversal.PreOrderTraversal(root, v => {
                 ViewInternal viewInternal = (ViewInternal) v;
-                LayoutControllerInternal layoutControllerFromView = (LayoutControllerInternal) viewInternal.LayoutController;
                 
                 viewInternal.Size.SetScreenOriginAndSizeToPlatformView();
-                layoutControllerFromView.LayoutCompleted();
+                ((LayoutControllerInternal) viewInternal.LayoutController).LayoutCompleted();
             });
         }
     }

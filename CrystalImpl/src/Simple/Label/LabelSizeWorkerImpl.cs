@@ -1,4 +1,3 @@
-using CrystalImpl.Infrastructure;
 using Syvora.General;
 
 namespace CrystalImpl.Simple.Label
@@ -19,8 +18,7 @@ namespace CrystalImpl.Simple.Label
         public Size GetSizeForAvailableSize(Size availableSize)
         {
             // Cast on every call because the platform view is typed as the base view.
-            var labelView = (CrystalPlatform.Label.Label)((ViewInternal)label).PlatformView;
-            return labelView.Text.GetPreferredSize(availableSize);
+            return ((CrystalPlatform.Label.Label)label.PlatformView).Text.GetPreferredSize(availableSize);
         }
     }
 }
