@@ -10,32 +10,32 @@ namespace CrystalImpl.Simple
     /// </summary>
     public class IOC
     {
-        public static void All(FastIOC.Container containerBuilder)
+        public static void All(FastIOC.Container container)
         {
-            ImageBox(containerBuilder);
-            Label(containerBuilder);
+            ImageBox(container);
+            Label(container);
         }
 
         /// <summary>
         /// Component factories are registered as delegates so each view can hand them itself and
         /// its layout controller during construction.
         /// </summary>
-        private static void ImageBox(FastIOC.Container containerBuilder)
+        private static void ImageBox(FastIOC.Container container)
         {
             //Image data
-            containerBuilder.Register<CreateImageComponent>(context =>
+            container.Register<CreateImageComponent>(context =>
                 {
                     return (box, controller) => new ImageComponentImpl(box, controller);
                 });
 
             // The size calculator is resolved when the worker factory is resolved and is captured
             // by the factory it returns.
-            containerBuilder.Register<CreateImageBoxSizeWorker>(context => view =>
+            container.Register<CreateImageBoxSizeWorker>(context => view =>
                                                                new ImageBoxSizeWorkerImpl(
                                                                    view, context.Resolve<Infrastructure.Layout.SizeCalculator>()));
 
             //ImageBox
-            containerBuilder.Register<Crystal.Simple.ImageBox.ImageBox>(
+            container.Register<Crystal.Simple.ImageBox.ImageBox>(
                 context =>
                 new ImageBoxImpl(context.Resolve<CrystalPlatform.ImageBox.ImageBox>(),
                               context.Resolve<CreateHierarchyComponent>(),
@@ -49,20 +49,20 @@ namespace CrystalImpl.Simple
         /// <summary>
         /// The label size worker needs no calculator, since the platform text measures itself.
         /// </summary>
-        private static void Label(FastIOC.Container containerBuilder)
+        private static void Label(FastIOC.Container container)
         {
             //Text data
-            containerBuilder.Register<CreateTextComponent>(context =>
+            container.Register<CreateTextComponent>(context =>
                 {
                     return (label, controller) => new TextComponentImpl(label, controller);
                 });
 
-            containerBuilder.Register<CreateLabelSizeWorker>(context => label =>
+            container.Register<CreateLabelSizeWorker>(context => label =>
                                                                         new LabelSizeWorkerImpl(
                                                                             label));
 
             //Label
-            containerBuilder.Register<Crystal.Simple.Label.Label>(
+            container.Register<Crystal.Simple.Label.Label>(
                 context =>
                 new LabelImpl(context.Resolve<CrystalPlatform.Label.Label>(),
                               context.Resolve<CreateHierarchyComponent>(),
