@@ -1,14 +1,6 @@
 using System;
-using System.Text;
 
 using Android.Runtime;
-using Java.Lang;
-using Java.Util;
-using Com.Dorvelin.Ads.Banner;
-using Com.Dorvelin.Ads.Fullscreen;
-using Com.Dorvelin.Ads.Link;
-using Com.Dorvelin.Ads.Notification;
-using Com.Dorvelin.Ads.Popup;
 
 namespace Com.Dorvelin
 {

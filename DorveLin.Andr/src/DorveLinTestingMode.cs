@@ -1,10 +1,5 @@
 using System;
-using System.Text;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
-using Java.Interop;
 
 namespace Com.Dorvelin {
 	/// <summary>

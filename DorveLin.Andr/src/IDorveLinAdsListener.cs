@@ -1,9 +1,4 @@
-using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
-using Java.Interop;
 
 namespace Com.Dorvelin {
 	/// <summary>

@@ -1,11 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
-using Org.Json;
-using Android.App;
-using Android.Content;
-using Com.Dorvelin.Client;
-using Com.Dorvelin.Android;
 
 namespace Com.Dorvelin.Android
 {

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Views;
 namespace Com.Dorvelin.Client
 {
 	/// <summary>

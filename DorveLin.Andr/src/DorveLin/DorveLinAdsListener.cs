@@ -1,7 +1,5 @@
 using System;
-using System.Text;
 using Android.Runtime;
-using Java.Interop;
 
 namespace DorveLin {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvelin']/class[@name='DorveLinAdsListener']"

@@ -1,9 +1,5 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using Android.Runtime;
-using Android.Views;
-using Java.Interop;
 
 namespace Com.Dorvelin.Ads.Banner {
 

@@ -1,5 +1,3 @@
-using Android.Runtime;
-
 namespace Com.Dorvelin.Ads.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvelin.ads.internal']/class[@name='Ad']"

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Lang;
 
 namespace Com.Dorvelin.Ads.Internal
 {

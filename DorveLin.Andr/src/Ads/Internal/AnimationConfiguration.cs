@@ -1,8 +1,5 @@
 using System;
-using System.Text;
 using Android.Runtime;
-using Java.Lang;
-using Android.Views.Animations;
 
 namespace Com.Dorvelin.Ads.Internal
 {

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Views;
 using Com.Dorvelin.Client;
 namespace Com.Dorvelin.Ads.Internal
 {

@@ -1,13 +1,6 @@
 using System;
 
-using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
-using Android.Graphics.Drawables;
-using Android.Views.Animations;
-using Java.Lang;
 
 namespace Com.Dorvelin.Ads.Internal {
     /// <summary>

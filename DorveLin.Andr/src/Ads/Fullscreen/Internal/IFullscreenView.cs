@@ -1,8 +1,4 @@
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
-using Java.Interop;
 
 namespace Com.Dorvelin.Ads.Fullscreen.Internal {
 	[global::Android.Runtime.Register ("com/dorvelin/ads/fullscreen/internal/FullscreenView", "", "Com.Dorvelin.Ads.Fullscreen.Internal.IFullscreenViewInvoker")]
