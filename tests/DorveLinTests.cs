@@ -35,7 +35,7 @@ public class DorveLinTests
 	static JavaCall Last(string method) => AdSdk.Calls.Last(c => c.Method == method);
 
 	[Fact]
-	public void J20_StartGivesASessionWhoseCallsReachTheSdk()
+	public void StartGivesASessionWhoseCallsReachTheSdk()
 	{
 		var activity = new Activity();
 		Session session = Session.Start(activity, "app-id");
@@ -51,7 +51,7 @@ public class DorveLinTests
 	}
 
 	[Fact]
-	public void J21_NoAdReachesSubclassAndInterfaceListeners()
+	public void NoAdReachesSubclassAndInterfaceListeners()
 	{
 		var activity = new Activity();
 		var subclassed = new Subclassed();
@@ -65,7 +65,7 @@ public class DorveLinTests
 	}
 
 	[Fact]
-	public void J22_BannerIsALayoutWithAJavaPeerAndJsonHelpersHandOnTheirObject()
+	public void BannerIsALayoutWithAJavaPeerAndJsonHelpersHandOnTheirObject()
 	{
 		var banner = new DorveLinBanner(new Activity(), new Subclassed());
 		banner.Load("placement");
