@@ -1,5 +1,3 @@
-using Syvora.Audio;
-
 namespace Syvora.Audio
 {
 	/// <summary>

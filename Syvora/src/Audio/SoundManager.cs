@@ -1,5 +1,3 @@
-using Android.Media;
-
 namespace Syvora.Audio
 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using Syvora.General;
-
 namespace Syvora.General
 {
 	/// <summary>

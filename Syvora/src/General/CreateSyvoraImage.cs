@@ -1,4 +1,3 @@
-using Syvora.General;
 using Android.Graphics;
 
 namespace Syvora.General

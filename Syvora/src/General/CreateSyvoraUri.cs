@@ -1,7 +1,3 @@
-using System;
-using Syvora.General;
-using Android.Net;
-
 namespace Syvora.General
 {
 	/// <summary>

@@ -1,6 +1,3 @@
-using System;
-using Android.Net;
-
 namespace Syvora.General
 {
 	// Methods on this interface should be implemented to perform actions on

@@ -1,5 +1,4 @@
 using Android.Content.Res;
-using Android.Media;
 using System;
 
 namespace Syvora.Audio.LowLevel

@@ -1,5 +1,3 @@
-using System;
-
 namespace Syvora.General.Actions
 {
 	/// <summary>

@@ -1,6 +1,3 @@
-using System;
-using Syvora.General.Actions;
-
 namespace Syvora.General.Actions
 {
 	/// <summary>
