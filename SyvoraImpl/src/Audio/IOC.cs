@@ -3,7 +3,6 @@ using Syvora.Audio;
 using Syvora.Audio.LowLevel;
 using Syvora.General;
 using SyvoraImpl.Audio.LowLevel;
-using SyvoraImpl.General;
 
 namespace SyvoraImpl.Audio
 {

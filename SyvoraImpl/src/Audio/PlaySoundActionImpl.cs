@@ -1,5 +1,4 @@
 using Syvora.Audio;
-using Syvora.General.Actions;
 
 namespace SyvoraImpl.Audio
 {

@@ -1,6 +1,5 @@
 using System;
 using Android.Graphics;
-using Android.Net;
 using FastIOC;
 using Syvora.General;
 using Syvora.General.Actions;

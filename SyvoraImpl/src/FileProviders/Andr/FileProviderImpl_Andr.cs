@@ -3,7 +3,6 @@ using System.IO;
 using Syvora.Audio;
 using Syvora.FileProviders;
 using Syvora.General;
-using SyvoraImpl.General;
 
 namespace SyvoraImpl.FileProviders.Andr
 {

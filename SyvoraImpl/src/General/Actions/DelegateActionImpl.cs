@@ -1,4 +1,3 @@
-using System;
 using Syvora.General.Actions;
 
 namespace SyvoraImpl.General.Actions
