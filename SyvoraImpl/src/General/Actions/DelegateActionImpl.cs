@@ -2,7 +2,7 @@ using Syvora.General.Actions;
 
 namespace SyvoraImpl.General.Actions
 {
-	public class DelegateActionImpl : DelegateAction, Syvora.General.Actions.Action
+	public class DelegateActionImpl : DelegateAction
 	{
 		private readonly System.Action action;
 
