@@ -98,10 +98,9 @@ namespace Useful.General
             // Only a value this instance built is disposed. A value passed in stays owned by
             // whoever supplied it. The state is left unchanged, so Value still returns the same
             // object afterwards.
-            if (valueStatus == ValueStatus.Created && value is IDisposable)
+            if (valueStatus == ValueStatus.Created && value is IDisposable disposable)
 			{
-                var value2 = (IDisposable)value;
-                value2.Dispose();
+                disposable.Dispose();
 			}
 		}
 
