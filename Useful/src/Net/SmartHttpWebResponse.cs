@@ -52,9 +52,9 @@ namespace Useful.Net
 		/// <summary>
 		/// Returns as string the value of an HTTP header.
 		/// </summary>
-		/// <param name="fHeaderName">The header.</param>
+		/// <param name="headerName">The header.</param>
 		/// <returns>The string representation of the header.</returns>
-		string GetHeaderValue(string fHeaderName);
+		string GetHeaderValue(string headerName);
 	}
 
 	/// <summary>
